@@ -1,0 +1,6 @@
+/// <summary>
+/// Custom asset utilities.
+/// </summary>
+public class CustomAssetUtil
+{
+}
