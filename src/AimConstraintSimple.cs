@@ -10,9 +10,8 @@ public class AimConstraintSimple : MonoBehaviour
     void Update()
     {
         if (Target == null) return;
-        // The vector points from the target to this object, so the rotation aims away from the
-        // target unless the offset turns it round.
-        Vector2 relative = (Vector2)transform.position - (Vector2)Target.position;
+        // The vector points from this object to the target, so the rotation aims at the target.
+        Vector2 relative = (Vector2)Target.position - (Vector2)transform.position;
         relative.Normalize();
         transform.rotation = MathUtils.RotationAlongVector2(relative, 0f);
         Vector3 euler = transform.eulerAngles;
