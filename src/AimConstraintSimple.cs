@@ -16,7 +16,7 @@ public class AimConstraintSimple : MonoBehaviour
         transform.rotation = MathUtils.RotationAlongVector2(relative, 0f);
         Vector3 euler = transform.eulerAngles;
         // Offset is added in degrees after aiming; only its z part matters for a flat 2D rotation.
-        euler                  += Offset;
-        transform.eulerAngles =  euler;
+        euler += Offset;
+        transform.eulerAngles = euler;
     }
 }

@@ -3,8 +3,8 @@ using UnityEngine;
 [ExecuteInEditMode]
 public class PointConstraint : MonoBehaviour
 {
-    [SerializeField]                                 public             Transform Parent;
-    private                                                      Transform _parentUntilDespawn;
+    [SerializeField] public Transform Parent;
+    private Transform _parentUntilDespawn;
 
     public Vector3 Offset;
 
