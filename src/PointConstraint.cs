@@ -4,7 +4,7 @@ using UnityEngine;
 public class PointConstraint : MonoBehaviour
 {
     [SerializeField] public Transform Parent;
-    private Transform _parentUntilDespawn;
+    private Transform _parentTillDisable;
 
     public Vector3 Offset;
 
@@ -20,12 +20,12 @@ public class PointConstraint : MonoBehaviour
     /// </summary>
     private void OnDisable()
     {
-        _parentUntilDespawn = null;
+        _parentTillDisable = null;
     }
 
     public void SetParentTillDisable(Transform parent)
     {
-        _parentUntilDespawn = parent;
+        _parentTillDisable = parent;
     }
 
     /// <summary>
@@ -34,9 +34,9 @@ public class PointConstraint : MonoBehaviour
     private void LateUpdate()
     {
         // A parent set through SetParentTillDisable wins over Parent and ignores Offset.
-        if (_parentUntilDespawn != null)
+        if (_parentTillDisable != null)
         {
-            myTrans.position = _parentUntilDespawn.position;
+            myTrans.position = _parentTillDisable.position;
             return;
         }
 
