@@ -36,8 +36,6 @@ namespace UnityEngine
     {
         private Vector3 angles;
 
-        public static Quaternion identity => new Quaternion();
-
         public static Quaternion Euler(float x, float y, float z) => new Quaternion { angles = new Vector3(x, y, z) };
 
         public Vector3 eulerAngles => new Vector3(Wrap(angles.x), Wrap(angles.y), Wrap(angles.z));
