@@ -21,10 +21,7 @@ for (int frame = 1; frame <= 3; frame++)
     target.transform.localScale  = new Vector3(frame, frame, 1);
     foreach (GameObject gameObject in all) gameObject.SendMessage("Update");
     foreach (GameObject gameObject in all) gameObject.SendMessage("LateUpdate");
-    Print(frame, target);
-    Print(frame, aimer);
-    Print(frame, point);
-    Print(frame, carried);
+    foreach (GameObject gameObject in all) Print(frame, gameObject);
 }
 
 carried.SetActive(false);
